@@ -12,6 +12,109 @@ namespace SJ_ATCTool
 	public partial class Main_Form : Form
 
 	{
+		SerialPort sp;
+		int seriel_enable_ind = 0;
+		double software_version = 2.20;
+		int log_font_size = 10;
+		int logo_image_index = 0;
+		int update_image_index = 0;
+		int cmd_index = 1;
+		int uptade_ind = 0;
+		int update_display_ind = 0;
+		string server_date;
+		double server_version;
+		string server_changelog;
+		string update_link;
+		string[] ports;
+		Stopwatch stopWatch = new Stopwatch();
+		
+		public Main_Form()
+		{
+			new splash();
+			InitializeComponent();
+			toolStripMenuItem1_Click(this, EventArgs.Empty);
+			load_settings();
+		}
+		
+		private void serial_connect()
+		{
+			if (seriel_enable_ind == 0)
+			{
+				try
+				{
+					sp = new SerialPort(serial_port_select.Text, Convert.ToInt32(serial_baud_select.Text));
+					sp.Open();
+					// enable event handlers
+					sp.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);
+					seriel_enable_ind = 1;
+					disconnect_led.BackColor = Color.Green;
+					connect_led.BackColor = Color.Red;
+					serial_port_select.Enabled = false;
+					serial_baud_select.Enabled = false;
+					exit_btn.Enabled = false;
+					for(int i=1;i<17;i++)
+					{
+						this.Controls[String.Format("cmd{0}_run_btn",i.ToString())].Enabled = true;
+						this.Controls[String.Format("cmd{0}_led",i.ToString())].Enabled = true;
+					}
+					all_cmd_run_btn.Enabled = true;
+					Tip_Text.Active = false;
+					
+					// Mono never raises DataReceived: poll the port instead
+					if(Type.GetType("Mono.Runtime") != null)
+					{
+						SerialPort port = sp;
+						Thread t = new Thread(() => sp_poll(port));
+						t.IsBackground = true;
+						t.Start();
+					}
+					
+					if(autoDetectModuleModelToolStripMenuItem.Checked == true) run_status_commands();
+				}
+				catch (Exception err)
+				{
+					MessageBox.Show(err.Message);
+				}
+			}
+		}
+		
+		void sp_poll(SerialPort port)
+		{
+			try
+			{
+				while(port.IsOpen)
+				{
+					if(port.BytesToRead > 0) sp_DataReceived(port, null);
+					Thread.Sleep(25);
+				}
+			}
+			catch
+			{
+				// the port was closed by serial_disconnect
+			}
+		}
+		
+		void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
+		{
+			SerialPort port = (SerialPort)sender;
+			byte[] data = new byte[port.BytesToRead];
+			int count = port.Read(data, 0, data.Length);
+			String received = "";
+			
+			for(int i=0;i<count;i++)
+			{
+				if(displayBineryDataAsValueToolStripMenuItem.Checked == true && (data[i] < 0x20 || data[i] > 0x7E) && data[i] != 0x0D && data[i] != 0x0A)
+				{
+					received += "<" + data[i].ToString("X2") + ">";
+				}
+				else
+				{
+					received += (char)data[i];
+				}
+			}
+			
+			this.BeginInvoke(new Action(() => log_text.AppendText(received)));
+		}
 		
 		private void serial_disconnect()
 		{
@@ -684,12 +787,65 @@ namespace SJ_ATCTool
 			ports = SerialPort.GetPortNames();
 			serial_port_select.Items.Clear();
 			serial_port_select.Items.AddRange(ports);
-			if(ports.Length > 0) serial_port_select.SelectedText = ports[0];
+			if(ports.Length > 0) serial_port_select.SelectedItem = ports[0];
 		}
 		
 		
 
 		
+		
+		void send_buffer_KeyDown(object sender, KeyEventArgs e)
+		{
+			if(e.KeyCode == Keys.Enter && seriel_enable_ind == 1 && send_buffer.Text != "")
+			{
+				sp.Write(send_buffer.Text);
+				log_text.AppendText(">> Sent: "+send_buffer.Text);
+				
+				for(int i=1;i<6;i++)
+				{
+					Control bin_temp = this.Controls[String.Format("send_bin{0}_text",i.ToString())];
+					
+					try
+					{
+						if(bin_temp.Text != "" && Convert.ToInt32(bin_temp.Text, 16) < 255 && Convert.ToInt32(bin_temp.Text, 16) >= 0)
+						{
+							sp.Write(new byte[] {Convert.ToByte(bin_temp.Text, 16) }, 0, 1);
+							log_text.AppendText("<" + bin_temp.Text + ">");
+						}
+					}
+					catch
+					{
+						
+					}
+				}
+				
+				log_text.AppendText("\r\n");
+				
+				if(auto_clear_check.Checked == true) send_buffer.Text = "";
+			}
+		}
+		
+		void load_settings()
+		{
+			if(System.IO.File.Exists("settings.txt") == false) return;
+			
+			string[] lines = System.IO.File.ReadAllLines("settings.txt");
+			if(lines.Length < 35 || lines[0].StartsWith("DORDETEC ATCTool Rev") == false) return;
+			
+			if(serial_port_select.Items.Contains(lines[1])) serial_port_select.SelectedItem = lines[1];
+			serial_baud_select.SelectedItem = lines[2];
+			
+			for(int i=1;i<17;i++)
+			{
+				string[] values = lines[i*2+2].Split(',');
+				
+				this.Controls[String.Format("cmd{0}",i.ToString())].Text = lines[i*2+1];
+				((CheckBox)this.Controls[String.Format("cmd{0}_en",i.ToString())]).Checked = (values[0] == "1");
+				((CheckBox)this.Controls[String.Format("cmd{0}_cr",i.ToString())]).Checked = (values[1] == "1");
+				this.Controls[String.Format("cmd{0}_bin",i.ToString())].Text = values[2];
+				((NumericUpDown)this.Controls[String.Format("cmd{0}_delay",i.ToString())]).Value = Convert.ToDecimal(values[3]);
+			}
+		}
 		
 		void send_buffer_SelectedIndexChanged(object sender, EventArgs e)
 		{

@@ -3252,5 +3252,11 @@ namespace SJ_ATCTool
 	private System.Windows.Forms.ComboBox send_buffer;
 	private System.Windows.Forms.Timer stopwatch_timer;
 	private System.Windows.Forms.ToolStripMenuItem displayBineryDataAsValueToolStripMenuItem;
+	private System.Windows.Forms.RichTextBox log_text;
+	private System.Windows.Forms.ContextMenuStrip menu1;
+	private System.Windows.Forms.ContextMenuStrip connect_btn_menu;
+	private System.Windows.Forms.ToolStripMenuItem backBlackTextGreenToolStripMenuItem;
+	private System.Windows.Forms.ToolStripMenuItem backBlackTextWhiteToolStripMenuItem;
+	private System.Windows.Forms.ToolStripMenuItem backWhiteTextBlackToolStripMenuItem;
     }
 }
