@@ -90,7 +90,7 @@ namespace SJ_ATCTool
 			}
 			catch
 			{
-				// the port was closed by serial_disconnect
+				// serial_disconnect closed the port, or the form was closed
 			}
 		}
 		

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO.Ports;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -34,8 +35,10 @@ namespace SJ_ATCTool.Tests
                 Assert.Equal(Color.Red, host.Get<Label>("disconnect_led").BackColor);
 
                 host.Get<ComboBox>("serial_port_select").SelectedIndex = -1;
+                var error = Record.Exception(() => new SerialPort("", 115200).Open());
                 var shown = host.Dialogs(() => host.Get<Button>("serial_connect_btn").PerformClick());
                 Assert.Single(shown);
+                Assert.Contains(error.Message, shown[0]);
                 Assert.Equal(0, host.Get<int>("seriel_enable_ind"));
                 Assert.True(host.Get<ComboBox>("serial_port_select").Enabled);
             }
@@ -97,7 +100,9 @@ namespace SJ_ATCTool.Tests
                 Assert.True(host.WaitFor(() => log.Text.Contains("OK")));
                 // once as sent, once in the module's echo
                 Assert.Equal(2, Regex.Matches(log.Text, "AT<07>").Count);
-                Assert.DoesNotContain("<0D>\n", log.Text.Substring(log.Text.IndexOf('\n')));
+                string received = log.Text.Substring(log.Text.IndexOf('\n'));
+                Assert.DoesNotContain("<0D>", received);
+                Assert.DoesNotContain("<0A>", received);
             }
         }
 
