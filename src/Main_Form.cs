@@ -449,7 +449,7 @@ namespace SJ_ATCTool
 					if(c.Name == cmd_button)
 					{
 						
-						if(c.ClientRectangle.Contains(c.PointToClient(Control.MousePosition)) == true && seriel_enable_ind == 1)
+						if(c == sender && seriel_enable_ind == 1)
 						{
 							String cmd_led = String.Format("cmd{0}_led",i.ToString());
 							String cmd_bin = String.Format("cmd{0}_bin",i.ToString());
@@ -469,7 +469,7 @@ namespace SJ_ATCTool
 							try
 							{
 								
-								if(led_temp.Text != "" && Convert.ToInt32(led_temp.Text, 16) < 255 && Convert.ToInt32(led_temp.Text, 16) >= 0)
+								if(led_temp.Text != "" && Convert.ToInt32(led_temp.Text, 16) <= 255 && Convert.ToInt32(led_temp.Text, 16) >= 0)
 								{
 									sp.Write(new byte[] {Convert.ToByte(led_temp.Text, 16) }, 0, 1);
 									log_text.AppendText("<" + led_temp.Text + ">");
@@ -598,11 +598,18 @@ namespace SJ_ATCTool
 				{
 					sp.Write(cmd_temp.Text);
 					log_text.AppendText(">> Sent: "+cmd_temp.Text);
-					if(bin_temp.Text != "" && Convert.ToInt32(bin_temp.Text, 16) < 255 && Convert.ToInt32(bin_temp.Text, 16) >= 0)
+					try
 					{
-						sp.Write(new byte[] { Convert.ToByte(bin_temp.Text, 16)}, 0, 1);
-						log_text.AppendText("<" + bin_temp.Text + ">");
-					}	
+						if(bin_temp.Text != "" && Convert.ToInt32(bin_temp.Text, 16) <= 255 && Convert.ToInt32(bin_temp.Text, 16) >= 0)
+						{
+							sp.Write(new byte[] { Convert.ToByte(bin_temp.Text, 16)}, 0, 1);
+							log_text.AppendText("<" + bin_temp.Text + ">");
+						}
+					}
+					catch
+					{
+						
+					}
 					
 					if (((CheckBox)cr_temp).Checked == true)
 					{
@@ -677,16 +684,16 @@ namespace SJ_ATCTool
 			{
 				try
 				{
-					string version_info = client.DownloadString("http://updates.example/SJ_ATCTool/SJ_ATCTool_v_Info.txt");
+					string version_info = client.DownloadString("https://updates.example/SJ_ATCTool/SJ_ATCTool_v_Info.txt");
 					string[] version_info_array = version_info.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 					
 					server_date = version_info_array[0];
-					server_version = Convert.ToDouble(version_info_array[1]);
+					server_version = Convert.ToDouble(version_info_array[1], System.Globalization.CultureInfo.InvariantCulture);
 					server_changelog = version_info_array[2].Replace("###","\r\n");
 					
 					if(server_version > software_version)
 					{
-						update_link = "http://updates.example/SJ_ATCTool/SJ_ATCTool_V"+server_version.ToString("0.00")+".zip";
+						update_link = "https://updates.example/SJ_ATCTool/SJ_ATCTool_V"+server_version.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)+".zip";
 						uptade_ind = 1;
 					}
 					else
@@ -807,7 +814,7 @@ namespace SJ_ATCTool
 					
 					try
 					{
-						if(bin_temp.Text != "" && Convert.ToInt32(bin_temp.Text, 16) < 255 && Convert.ToInt32(bin_temp.Text, 16) >= 0)
+						if(bin_temp.Text != "" && Convert.ToInt32(bin_temp.Text, 16) <= 255 && Convert.ToInt32(bin_temp.Text, 16) >= 0)
 						{
 							sp.Write(new byte[] {Convert.ToByte(bin_temp.Text, 16) }, 0, 1);
 							log_text.AppendText("<" + bin_temp.Text + ">");

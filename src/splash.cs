@@ -17,9 +17,11 @@ namespace SJ_ATCTool
             // Set to zero before Show so the form never flashes at full opacity.
             this.Opacity = 0;
             this.Show();
+            Application.DoEvents();
             this.Opacity = 0.2;
-            // Sleeps block the calling thread with no message pumping. The fade-in takes 4 × 30
-            // ms, the hold 1500 ms and the fade-out 4 × 20 ms, so about 1.7 s in total.
+            // Paint once before the sleeps, which block the calling thread with no message
+            // pumping. The fade-in takes 4 × 30 ms, the hold 1500 ms and the fade-out 4 × 20 ms,
+            // so about 1.7 s in total.
             Thread.Sleep(30);
             this.Opacity = 0.4;
             Thread.Sleep(30);

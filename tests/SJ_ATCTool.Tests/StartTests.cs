@@ -8,9 +8,20 @@ namespace SJ_ATCTool.Tests
 {
     public class StartTests
     {
+        // The splash as Main_Form makes it, noting whether it painted before it closed itself.
+        class WatchedSplash : splash
+        {
+            public static bool Painted;
+            protected override void OnPaint(PaintEventArgs e) { Painted = true; base.OnPaint(e); }
+        }
+
         [Fact]
         public void Start_builds_the_form_and_lists_the_ports()
         {
+            WatchedSplash.Painted = false;
+            Assert.False(new WatchedSplash().Visible);
+            Assert.True(WatchedSplash.Painted);
+
             using (var host = new FormHost())
             {
                 var ports = host.Get<ComboBox>("serial_port_select");

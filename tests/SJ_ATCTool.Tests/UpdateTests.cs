@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,7 +12,7 @@ namespace SJ_ATCTool.Tests
 {
     public class UpdateTests
     {
-        // Starts stubs/updates.py on a folder and a free port of the test's own.
+        // Starts stubs/updates.py on a folder and a free port of the test's own, with stubs/run's $UPDATE_CERT.
         static Process Serve(string folder, out int port)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -44,7 +46,7 @@ namespace SJ_ATCTool.Tests
             {
                 Assert.True(host.WaitFor(() => host.Get<Label>("update_btn").Visible, 10000));
                 Assert.Equal(1, host.Get<int>("uptade_ind"));
-                Assert.Equal("http://updates.example/SJ_ATCTool/SJ_ATCTool_V2.30.zip", host.Get<string>("update_link"));
+                Assert.Equal("https://updates.example/SJ_ATCTool/SJ_ATCTool_V2.30.zip", host.Get<string>("update_link"));
             }
         }
 
@@ -91,7 +93,12 @@ namespace SJ_ATCTool.Tests
                 WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
                 using (var host = new FormHost())
                 {
-                    Check(host);
+                    // a locale that writes 2,30 still reads the file's 2.30 and links to it
+                    var culture = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                    try { Check(host); }
+                    finally { Thread.CurrentThread.CurrentCulture = culture; }
+                    Assert.Equal("https://updates.example/SJ_ATCTool/SJ_ATCTool_V2.30.zip", host.Get<string>("update_link"));
                     var shown = host.Dialogs(() => host.Call("update_btn_Click", null, EventArgs.Empty), DialogResult.No);
                     Assert.Equal(2, shown.Length);
                     Assert.Contains("Update To Version: 2.30\r\nRelease Date: 2026-12-01\r\nChangelog: Stand-in changelog, line one.\r\nLine two.", shown[0]);
