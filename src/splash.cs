@@ -19,9 +19,9 @@ namespace SJ_ATCTool
             this.Show();
             Application.DoEvents();
             this.Opacity = 0.2;
-            // Paint once before the sleeps, which block the calling thread with no message
-            // pumping. The fade-in takes 4 × 30 ms, the hold 1500 ms and the fade-out 4 × 20 ms,
-            // so about 1.7 s in total.
+            // Paint after Show and again before the hold, as a window manager may map the window
+            // late: the sleeps block the calling thread with no message pumping. The fade-in
+            // takes 4 × 30 ms, the hold 1500 ms and the fade-out 4 × 20 ms, so about 1.7 s in total.
             Thread.Sleep(30);
             this.Opacity = 0.4;
             Thread.Sleep(30);
@@ -30,6 +30,7 @@ namespace SJ_ATCTool
             this.Opacity = 0.8;
             Thread.Sleep(30);
             this.Opacity = 1;
+            Application.DoEvents();
             Thread.Sleep(1500);
             this.Opacity = 0.8;
             Thread.Sleep(20);
