@@ -21,10 +21,9 @@ class Handler(http.server.BaseHTTPRequestHandler):
         self.rfile = self.connection.makefile("rb")
         self.wfile = self.connection.makefile("wb", buffering=0)
         self.close_connection = False
-        self.tunnelled = True
 
     def do_GET(self):
-        if not getattr(self, "tunnelled", False):
+        if not isinstance(self.connection, ssl.SSLSocket):
             self.send_error(403)
             return
         path = urllib.parse.urlsplit(self.path).path
