@@ -13,13 +13,13 @@ namespace SJ_ATCTool
 
 	{
 		SerialPort sp;
-		int seriel_enable_ind = 0;
+		int serial_enable_ind = 0;
 		double software_version = 2.20;
 		int log_font_size = 10;
 		int logo_image_index = 0;
 		int update_image_index = 0;
 		int cmd_index = 1;
-		int uptade_ind = 0;
+		int update_ind = 0;
 		int update_display_ind = 0;
 		string server_date;
 		double server_version;
@@ -38,7 +38,7 @@ namespace SJ_ATCTool
 		
 		private void serial_connect()
 		{
-			if (seriel_enable_ind == 0)
+			if (serial_enable_ind == 0)
 			{
 				try
 				{
@@ -46,7 +46,7 @@ namespace SJ_ATCTool
 					sp.Open();
 					// enable event handlers
 					sp.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);
-					seriel_enable_ind = 1;
+					serial_enable_ind = 1;
 					disconnect_led.BackColor = Color.Green;
 					connect_led.BackColor = Color.Red;
 					serial_port_select.Enabled = false;
@@ -119,7 +119,7 @@ namespace SJ_ATCTool
 		private void serial_disconnect()
 		{
 		 
-			if (seriel_enable_ind == 1)
+			if (serial_enable_ind == 1)
 			{
 				try
 				{
@@ -127,7 +127,7 @@ namespace SJ_ATCTool
 					sp.DataReceived -= new SerialDataReceivedEventHandler(sp_DataReceived);
 					sp.Dispose();
 					sp.Close();
-					seriel_enable_ind = 0;
+					serial_enable_ind = 0;
 					disconnect_led.BackColor = Color.Red;
 					connect_led.BackColor = Color.Green;
 					serial_port_select.Enabled = true;
@@ -449,7 +449,7 @@ namespace SJ_ATCTool
 					if(c.Name == cmd_button)
 					{
 						
-						if(c == sender && seriel_enable_ind == 1)
+						if(c == sender && serial_enable_ind == 1)
 						{
 							String cmd_led = String.Format("cmd{0}_led",i.ToString());
 							String cmd_bin = String.Format("cmd{0}_bin",i.ToString());
@@ -694,18 +694,18 @@ namespace SJ_ATCTool
 					if(server_version > software_version)
 					{
 						update_link = "https://updates.example/SJ_ATCTool/SJ_ATCTool_V"+server_version.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)+".zip";
-						uptade_ind = 1;
+						update_ind = 1;
 					}
 					else
 					{
 						if(update_display_ind == 1)MessageBox.Show("This Is Lastest Version.","Update");
-						uptade_ind = 0;
+						update_ind = 0;
 					}
 					
 				}
 				catch
 				{
-					uptade_ind = 0;
+					update_ind = 0;
 					if(update_display_ind == 1)MessageBox.Show("Update Checking Error!\r\nCheck Your Internet Connection.","No Internet Connection");
 					
 				}
@@ -730,7 +730,7 @@ namespace SJ_ATCTool
 		
 		void update_logo_timer_Tick(object sender, EventArgs e)
 		{
-			if(uptade_ind == 1)
+			if(update_ind == 1)
 			{
 				update_btn.Visible = true;
 				update_image_index++;
@@ -803,7 +803,7 @@ namespace SJ_ATCTool
 		
 		void send_buffer_KeyDown(object sender, KeyEventArgs e)
 		{
-			if(e.KeyCode == Keys.Enter && seriel_enable_ind == 1 && send_buffer.Text != "")
+			if(e.KeyCode == Keys.Enter && serial_enable_ind == 1 && send_buffer.Text != "")
 			{
 				sp.Write(send_buffer.Text);
 				log_text.AppendText(">> Sent: "+send_buffer.Text);
@@ -918,7 +918,7 @@ namespace SJ_ATCTool
 		
 		void run_status_commands()
 		{
-			if(seriel_enable_ind == 1)
+			if(serial_enable_ind == 1)
 			{
 				sp.Write("AT+GMM"+"\r\n");
 			}

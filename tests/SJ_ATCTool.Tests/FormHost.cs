@@ -92,7 +92,7 @@ namespace SJ_ATCTool.Tests
             Get<ComboBox>("serial_port_select").SelectedItem = "/dev/ttyUSB0";
             Get<ComboBox>("serial_baud_select").SelectedItem = "115200";
             Get<Button>("serial_connect_btn").PerformClick();
-            Assert.Equal(1, Get<int>("seriel_enable_ind"));
+            Assert.Equal(1, Get<int>("serial_enable_ind"));
         }
 
         public static string Describe(Form form)

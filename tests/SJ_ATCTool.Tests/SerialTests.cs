@@ -29,7 +29,7 @@ namespace SJ_ATCTool.Tests
                 Assert.Equal(Color.Green, host.Get<Label>("disconnect_led").BackColor);
 
                 host.Get<Button>("serial_disconnect_btn").PerformClick();
-                Assert.Equal(0, host.Get<int>("seriel_enable_ind"));
+                Assert.Equal(0, host.Get<int>("serial_enable_ind"));
                 Assert.True(host.Get<ComboBox>("serial_port_select").Enabled);
                 Assert.False(host.Get<Button>("cmd16_run_btn").Enabled);
                 Assert.Equal(Color.Red, host.Get<Label>("disconnect_led").BackColor);
@@ -39,7 +39,7 @@ namespace SJ_ATCTool.Tests
                 var shown = host.Dialogs(() => host.Get<Button>("serial_connect_btn").PerformClick());
                 Assert.Single(shown);
                 Assert.Contains(error.Message, shown[0]);
-                Assert.Equal(0, host.Get<int>("seriel_enable_ind"));
+                Assert.Equal(0, host.Get<int>("serial_enable_ind"));
                 Assert.True(host.Get<ComboBox>("serial_port_select").Enabled);
             }
         }

@@ -45,7 +45,7 @@ namespace SJ_ATCTool.Tests
             using (var host = new FormHost())
             {
                 Assert.True(host.WaitFor(() => host.Get<Label>("update_btn").Visible, 10000));
-                Assert.Equal(1, host.Get<int>("uptade_ind"));
+                Assert.Equal(1, host.Get<int>("update_ind"));
                 Assert.Equal("https://updates.example/SJ_ATCTool/SJ_ATCTool_V2.30.zip", host.Get<string>("update_link"));
             }
         }
@@ -63,16 +63,16 @@ namespace SJ_ATCTool.Tests
                 WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
                 using (var host = new FormHost())
                 {
-                    host.Set("uptade_ind", 1);
+                    host.Set("update_ind", 1);
                     Check(host);
-                    Assert.Equal(0, host.Get<int>("uptade_ind"));
+                    Assert.Equal(0, host.Get<int>("update_ind"));
                     Assert.Equal(2.20, host.Get<double>("server_version"));
 
                     server.Kill();
                     server.WaitForExit();
-                    host.Set("uptade_ind", 1);
+                    host.Set("update_ind", 1);
                     Check(host);
-                    Assert.Equal(0, host.Get<int>("uptade_ind"));
+                    Assert.Equal(0, host.Get<int>("update_ind"));
                 }
             }
             finally
