@@ -11,7 +11,7 @@ namespace SJ_ATCTool
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.log_text = new System.Windows.Forms.RichTextBox();
-            this.menu1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.log_menu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.clearToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.displayBineryDataAsValueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.biggerFontToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -22,7 +22,7 @@ namespace SJ_ATCTool
             this.backWhiteTextBlackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.serial_port_select = new System.Windows.Forms.ComboBox();
             this.serial_port_refresh = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.refreshAvailablePortsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.serial_baud_select = new System.Windows.Forms.ComboBox();
             this.serial_connect_btn = new System.Windows.Forms.Button();
             this.connect_btn_menu = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -156,7 +156,7 @@ namespace SJ_ATCTool
             this.about_logo_timer = new System.Windows.Forms.Timer(this.components);
             this.auto_clear_check = new System.Windows.Forms.CheckBox();
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
-            this.menu2 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.tray_menu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.checkForUpdateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -192,10 +192,10 @@ namespace SJ_ATCTool
             this.update_check_timer = new System.Windows.Forms.Timer(this.components);
             this.update_logo_timer = new System.Windows.Forms.Timer(this.components);
             this.stopwatch_timer = new System.Windows.Forms.Timer(this.components);
-            this.menu1.SuspendLayout();
+            this.log_menu.SuspendLayout();
             this.serial_port_refresh.SuspendLayout();
             this.connect_btn_menu.SuspendLayout();
-            this.menu2.SuspendLayout();
+            this.tray_menu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmd1_delay)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmd16_delay)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmd3_delay)).BeginInit();
@@ -220,7 +220,7 @@ namespace SJ_ATCTool
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.log_text.BackColor = System.Drawing.Color.Black;
-            this.log_text.ContextMenuStrip = this.menu1;
+            this.log_text.ContextMenuStrip = this.log_menu;
             this.log_text.Font = new System.Drawing.Font("Courier New", 10F, System.Drawing.FontStyle.Bold);
             this.log_text.ForeColor = System.Drawing.Color.Lime;
             this.log_text.Location = new System.Drawing.Point(12, 82);
@@ -236,9 +236,9 @@ namespace SJ_ATCTool
         "اده خواهد شد.");
             this.log_text.WordWrap = false;
             // 
-            // menu1
+            // log_menu
             // 
-            this.menu1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.log_menu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.clearToolStripMenuItem,
             this.displayBineryDataAsValueToolStripMenuItem,
             this.biggerFontToolStripMenuItem,
@@ -247,10 +247,10 @@ namespace SJ_ATCTool
             this.backBlackTextGreenToolStripMenuItem,
             this.backBlackTextWhiteToolStripMenuItem,
             this.backWhiteTextBlackToolStripMenuItem});
-            this.menu1.Name = "menu1";
-            this.menu1.ShowCheckMargin = true;
-            this.menu1.ShowImageMargin = false;
-            this.menu1.Size = new System.Drawing.Size(240, 202);
+            this.log_menu.Name = "log_menu";
+            this.log_menu.ShowCheckMargin = true;
+            this.log_menu.ShowImageMargin = false;
+            this.log_menu.Size = new System.Drawing.Size(240, 202);
             // 
             // clearToolStripMenuItem
             // 
@@ -324,17 +324,17 @@ namespace SJ_ATCTool
             // serial_port_refresh
             // 
             this.serial_port_refresh.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1});
-            this.serial_port_refresh.Name = "menu1";
+            this.refreshAvailablePortsToolStripMenuItem});
+            this.serial_port_refresh.Name = "serial_port_refresh";
             this.serial_port_refresh.ShowImageMargin = false;
             this.serial_port_refresh.Size = new System.Drawing.Size(170, 26);
             // 
-            // toolStripMenuItem1
+            // refreshAvailablePortsToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(169, 22);
-            this.toolStripMenuItem1.Text = "Refresh Available Ports";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.refreshAvailablePortsToolStripMenuItem.Name = "refreshAvailablePortsToolStripMenuItem";
+            this.refreshAvailablePortsToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.refreshAvailablePortsToolStripMenuItem.Text = "Refresh Available Ports";
+            this.refreshAvailablePortsToolStripMenuItem.Click += new System.EventHandler(this.refreshAvailablePortsToolStripMenuItem_Click);
             // 
             // serial_baud_select
             // 
@@ -383,7 +383,7 @@ namespace SJ_ATCTool
             // 
             this.connect_btn_menu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.autoDetectModuleModelToolStripMenuItem});
-            this.connect_btn_menu.Name = "menu1";
+            this.connect_btn_menu.Name = "connect_btn_menu";
             this.connect_btn_menu.ShowCheckMargin = true;
             this.connect_btn_menu.ShowImageMargin = false;
             this.connect_btn_menu.Size = new System.Drawing.Size(219, 26);
@@ -2115,20 +2115,20 @@ namespace SJ_ATCTool
             // 
             // notifyIcon1
             // 
-            this.notifyIcon1.ContextMenuStrip = this.menu2;
+            this.notifyIcon1.ContextMenuStrip = this.tray_menu;
             this.notifyIcon1.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIcon1.Icon")));
             this.notifyIcon1.Text = "DORDETEC-ATCTool V1.00";
             this.notifyIcon1.Visible = true;
             this.notifyIcon1.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
             // 
-            // menu2
+            // tray_menu
             // 
-            this.menu2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tray_menu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.checkForUpdateToolStripMenuItem,
             this.aboutToolStripMenuItem,
             this.exitToolStripMenuItem});
-            this.menu2.Name = "menu2";
-            this.menu2.Size = new System.Drawing.Size(169, 70);
+            this.tray_menu.Name = "tray_menu";
+            this.tray_menu.Size = new System.Drawing.Size(169, 70);
             // 
             // checkForUpdateToolStripMenuItem
             // 
@@ -3052,10 +3052,10 @@ namespace SJ_ATCTool
             this.Name = "Main_Form";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DORDETEC-ATCTool V1.0";
-            this.menu1.ResumeLayout(false);
+            this.log_menu.ResumeLayout(false);
             this.serial_port_refresh.ResumeLayout(false);
             this.connect_btn_menu.ResumeLayout(false);
-            this.menu2.ResumeLayout(false);
+            this.tray_menu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cmd1_delay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmd16_delay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmd3_delay)).EndInit();
@@ -3137,11 +3137,11 @@ namespace SJ_ATCTool
 	private System.Windows.Forms.Label exit_btn;
 	private System.Windows.Forms.NotifyIcon notifyIcon1;
 	private System.Windows.Forms.ToolStripMenuItem clearToolStripMenuItem;
-	private System.Windows.Forms.ContextMenuStrip menu2;
+	private System.Windows.Forms.ContextMenuStrip tray_menu;
 	private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
 	private System.Windows.Forms.ContextMenuStrip serial_port_refresh;
-	private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+	private System.Windows.Forms.ToolStripMenuItem refreshAvailablePortsToolStripMenuItem;
 	private System.Windows.Forms.Timer cmd_led_flash_timer;
 	private System.Windows.Forms.Label cmd1_led;
 	private System.Windows.Forms.TextBox cmd1_bin;
@@ -3253,7 +3253,7 @@ namespace SJ_ATCTool
 	private System.Windows.Forms.Timer stopwatch_timer;
 	private System.Windows.Forms.ToolStripMenuItem displayBineryDataAsValueToolStripMenuItem;
 	private System.Windows.Forms.RichTextBox log_text;
-	private System.Windows.Forms.ContextMenuStrip menu1;
+	private System.Windows.Forms.ContextMenuStrip log_menu;
 	private System.Windows.Forms.ContextMenuStrip connect_btn_menu;
 	private System.Windows.Forms.ToolStripMenuItem backBlackTextGreenToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem backBlackTextWhiteToolStripMenuItem;

@@ -32,7 +32,7 @@ namespace SJ_ATCTool
 		{
 			new splash();
 			InitializeComponent();
-			toolStripMenuItem1_Click(this, EventArgs.Empty);
+			refreshAvailablePortsToolStripMenuItem_Click(this, EventArgs.Empty);
 			load_settings();
 		}
 		
@@ -789,7 +789,7 @@ namespace SJ_ATCTool
 			t.Start();
 		}
 		
-		void toolStripMenuItem1_Click(object sender, EventArgs e)
+		void refreshAvailablePortsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			ports = SerialPort.GetPortNames();
 			serial_port_select.Items.Clear();

@@ -38,7 +38,7 @@ namespace SJ_ATCTool.Tests
             {
                 var ports = host.Get<ComboBox>("serial_port_select");
                 ports.Items.Clear();
-                host.Get<ToolStripMenuItem>("toolStripMenuItem1").PerformClick();
+                host.Get<ToolStripMenuItem>("refreshAvailablePortsToolStripMenuItem").PerformClick();
                 Assert.Equal(SerialPort.GetPortNames(), ports.Items.Cast<string>());
                 Assert.Equal(SerialPort.GetPortNames()[0], ports.SelectedItem);
             }
