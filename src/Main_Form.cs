@@ -5,7 +5,7 @@ namespace SJ_ATCTool
 	using System.Windows.Forms;
 	using System.Media;
 	using System.Threading;
-	using System.Net;  // Net
+	using System.Net;
 	using System.IO.Ports;
 	using System.Diagnostics;
 	
@@ -167,8 +167,7 @@ namespace SJ_ATCTool
 					cmd15_led.Enabled = false;
 					cmd16_led.Enabled = false;
 					Tip_Text.Active = true;
-					object thisExe = Properties.Resources.ResourceManager.GetObject("module_icon_000");
-					device_model_icon.Image = (Image)thisExe;   // image to label
+					device_model_icon.Image = (Image)Properties.Resources.ResourceManager.GetObject("module_icon_000");   // image to label
 					
 				}
 				catch (Exception err)
@@ -238,8 +237,7 @@ namespace SJ_ATCTool
 		{
 			logo_image_index ++;
 			if(logo_image_index > 12) logo_image_index  = 0;
-			object thisExe = Properties.Resources.ResourceManager.GetObject("SJ_Icon_Glow_"+logo_image_index.ToString("000"));
-			logo.Image = (Image)thisExe;   // image to label
+			logo.Image = (Image)Properties.Resources.ResourceManager.GetObject("SJ_Icon_Glow_"+logo_image_index.ToString("000"));   // image to label
 			about_logo_timer.Interval = 200;
 			about_logo_timer.Start();
 		}
@@ -254,8 +252,7 @@ namespace SJ_ATCTool
 		void logo_MouseEnter(object sender, EventArgs e)
 		{
 			about_logo_timer.Stop();
-			object thisExe = Properties.Resources.ResourceManager.GetObject("SJ_Icon_Glow_Click");
-			logo.Image = (Image)thisExe;   // image to label
+			logo.Image = (Image)Properties.Resources.ResourceManager.GetObject("SJ_Icon_Glow_Click");   // image to label
 		}
 		
 		void logo_MouseLeave(object sender, EventArgs e)
@@ -265,14 +262,12 @@ namespace SJ_ATCTool
 		
 		void exit_btn_MouseLeave(object sender, EventArgs e)
 		{
-			object thisExe = Properties.Resources.ResourceManager.GetObject("Exit_Small_Main");
-			exit_btn.Image = (Image)thisExe;   // image to label
+			exit_btn.Image = (Image)Properties.Resources.ResourceManager.GetObject("Exit_Small_Main");   // image to label
 		}
 		
 		void exit_btn_MouseDown(object sender, MouseEventArgs e)
 		{
-			object thisExe = Properties.Resources.ResourceManager.GetObject("Exit_Small_Main_Press");
-			exit_btn.Image = (Image)thisExe;   // image to label
+			exit_btn.Image = (Image)Properties.Resources.ResourceManager.GetObject("Exit_Small_Main_Press");   // image to label
 		}
 		
 		
@@ -445,7 +440,6 @@ namespace SJ_ATCTool
 				String cmd_button = String.Format("cmd{0}_run_btn",i.ToString());
 				
 				foreach (Control c in this.Controls) {
-				// do something with c
 					if(c.Name == cmd_button)
 					{
 						
@@ -738,15 +732,13 @@ namespace SJ_ATCTool
 				if(update_image_index > 12)
 				{
 					update_image_index = 0;
-					object thisExe = Properties.Resources.ResourceManager.GetObject("update_text_icon");
-					update_btn.Image = (Image)thisExe;   // image to label
+					update_btn.Image = (Image)Properties.Resources.ResourceManager.GetObject("update_text_icon");   // image to label
 					update_logo_timer.Interval = 5000;
 					update_logo_timer.Start();
 				}
 				else
 				{
-					object thisExe = Properties.Resources.ResourceManager.GetObject("update_icon_"+update_image_index.ToString("000"));
-					update_btn.Image = (Image)thisExe;   // image to label
+					update_btn.Image = (Image)Properties.Resources.ResourceManager.GetObject("update_icon_"+update_image_index.ToString("000"));   // image to label
 					update_logo_timer.Interval = 40;
 					update_logo_timer.Start();
 				}
@@ -900,14 +892,12 @@ namespace SJ_ATCTool
 		
 		void refresh_btn_MouseEnter(object sender, EventArgs e)
 		{
-			object thisExe = Properties.Resources.ResourceManager.GetObject("Refresh_Icon_Press");
-			refresh_btn.Image = (Image)thisExe;   // image to label
+			refresh_btn.Image = (Image)Properties.Resources.ResourceManager.GetObject("Refresh_Icon_Press");   // image to label
 		}
 		
 		void refresh_btn_MouseLeave(object sender, EventArgs e)
 		{
-			object thisExe = Properties.Resources.ResourceManager.GetObject("Refresh_Icon");
-			refresh_btn.Image = (Image)thisExe;   // image to label
+			refresh_btn.Image = (Image)Properties.Resources.ResourceManager.GetObject("Refresh_Icon");   // image to label
 		}
 		
 		void refresh_btn_Click(object sender, EventArgs e)
