@@ -450,23 +450,23 @@ namespace SJ_ATCTool
 							String cmd = String.Format("cmd{0}",i.ToString());
 							String cmd_cr = String.Format("cmd{0}_cr",i.ToString());
 							
-							Control led_temp = this.Controls[cmd_led];
-							led_temp.BackColor = Color.Aqua;
+							Control slot_control = this.Controls[cmd_led];
+							slot_control.BackColor = Color.Aqua;
 							
-							led_temp = this.Controls[cmd];
-							sp.Write(led_temp.Text);
+							slot_control = this.Controls[cmd];
+							sp.Write(slot_control.Text);
 							
-							log_text.AppendText(">> Sent: "+led_temp.Text);
+							log_text.AppendText(">> Sent: "+slot_control.Text);
 							
-							led_temp = this.Controls[cmd_bin];
+							slot_control = this.Controls[cmd_bin];
 							
 							try
 							{
 								
-								if(led_temp.Text != "" && Convert.ToInt32(led_temp.Text, 16) <= 255 && Convert.ToInt32(led_temp.Text, 16) >= 0)
+								if(slot_control.Text != "" && Convert.ToInt32(slot_control.Text, 16) <= 255 && Convert.ToInt32(slot_control.Text, 16) >= 0)
 								{
-									sp.Write(new byte[] {Convert.ToByte(led_temp.Text, 16) }, 0, 1);
-									log_text.AppendText("<" + led_temp.Text + ">");
+									sp.Write(new byte[] {Convert.ToByte(slot_control.Text, 16) }, 0, 1);
+									log_text.AppendText("<" + slot_control.Text + ">");
 								}
 								
 							}
@@ -476,8 +476,8 @@ namespace SJ_ATCTool
 							}
 
 							
-							led_temp = this.Controls[cmd_cr];
-							if (((CheckBox)led_temp).Checked == true)
+							slot_control = this.Controls[cmd_cr];
+							if (((CheckBox)slot_control).Checked == true)
 							{
 								sp.Write("\r\n");
 								log_text.AppendText("<0D><0A>");
@@ -856,16 +856,16 @@ namespace SJ_ATCTool
 			
 			if(e.Button == MouseButtons.Middle)
 			{
-				Control led_temp;
+				Control cmd_control;
 				for(int i=1;i<17;i++)
 				{
 					
 					String cmd = String.Format("cmd{0}",i.ToString());
-					led_temp = this.Controls[cmd];
+					cmd_control = this.Controls[cmd];
 					
-					if(led_temp.Text == "")
+					if(cmd_control.Text == "")
 					{
-						led_temp.Text = send_buffer.Text;
+						cmd_control.Text = send_buffer.Text;
 						
 						break;
 					}
@@ -875,15 +875,15 @@ namespace SJ_ATCTool
 		
 		void all_cmd_clear_Click(object sender, EventArgs e)
 		{
-			Control led_temp;
+			Control cmd_control;
 			
 			for(int i=1;i<17;i++)
 			{
 				
 				String cmd = String.Format("cmd{0}",i.ToString());
-				led_temp = this.Controls[cmd];
+				cmd_control = this.Controls[cmd];
 				
-				led_temp.Text = "";
+				cmd_control.Text = "";
 				
 				
 				
